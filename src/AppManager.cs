@@ -34,14 +34,13 @@ namespace EvraNex.Admin
        public static AdminServiceClient CreateServiceClient(int timeOut = 30)
        {
            var httpBinding = new BasicHttpBinding(BasicHttpSecurityMode.None);
-           httpBinding.MaxReceivedMessageSize = 2147483647;
-           httpBinding.MaxBufferSize = 2147483647;
+           httpBinding.MaxReceivedMessageSize = int.MaxValue;
+           httpBinding.MaxBufferSize = int.MaxValue;
            httpBinding.ReceiveTimeout = TimeSpan.FromSeconds(timeOut);
            httpBinding.SendTimeout = TimeSpan.FromSeconds(timeOut);
            httpBinding.OpenTimeout = TimeSpan.FromSeconds(timeOut);
            httpBinding.CloseTimeout = TimeSpan.FromSeconds(timeOut);
-           var client = new AdminServiceClient(httpBinding, new EndpointAddress(new Uri(ServicePath)));
-           return client;
+           return new AdminServiceClient(httpBinding, new EndpointAddress(new Uri(ServicePath)));
        }
     }
 }
