@@ -53,7 +53,6 @@ namespace EvraNex.Admin
             _safeCode = SecurityHelper.GetVerifyCode(8);
             _pwd = SecurityHelper.EncryptSHA256(tbx_pwd.Password);
             _userName = tbx_name.Text.Trim();
-            var secPwd = SecurityHelper.EncryptSHA256(_userName + _safeCode + _pwd);
             var client = AppManager.CreateServiceClient();
             client.GetLoginSafeCodeCompleted += new EventHandler<GetLoginSafeCodeCompletedEventArgs>(client_GetLoginSafeCodeCompleted);
             progressIndicator_Main.IsIndicating = true;
